@@ -3,7 +3,6 @@ using System.Linq;
 using System.Reflection;
 using Infragistics.Controls.Maps;
 using Microsoft.Windows.Design.Metadata;
-using Microsoft.Windows.Design.PropertyEditing;
 using Microsoft.Windows.Design.Model;
 
 namespace Infragistics.Controls.Maps.XamNetworkNodeDesign
