@@ -5,7 +5,6 @@
 using System;
 using System.Collections.Specialized;
 using System.ComponentModel;
-using System.Linq;
 using System.Net;
 using System.Net.Sockets;
 using System.Threading.Tasks;
