@@ -12,9 +12,9 @@ namespace Infragistics.Controls.Maps.XamNetworkNodeDesign
     /// </summary>
     internal class MetadataStore : IProvideAttributeTable
     {
-        private static byte _toolBoxBrowsableBehaviur_AddedByDefault = 0;
+        private static byte _toolBoxBrowsableBehavior_AddedByDefault = 0;
         private static byte _toolBoxBrowsableBehavior_CanBeAdded = 1;
-        private static byte _toolBoxBrowsableBehaviur_Disabled = 2;
+        private static byte _toolBoxBrowsableBehavior_Disabled = 2;
 
         /// <summary>
         /// ToolboxBrowsableBehaviorType
@@ -39,11 +39,11 @@ namespace Infragistics.Controls.Maps.XamNetworkNodeDesign
                 }
                 else if (hideFromToolbox)
                 {
-                    behavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_Disabled);
+                    behavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_Disabled);
                 }
                 else
                 {
-                    behavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehaviur_AddedByDefault);
+                    behavior = Enum.ToObject(ToolboxBrowsableBehaviorType, _toolBoxBrowsableBehavior_AddedByDefault);
                 }
                 
                 if (behavior != null)
